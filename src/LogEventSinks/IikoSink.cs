@@ -13,7 +13,7 @@ namespace Plugin.Extension.LogEventSinks
         {
             // The message template is rendered here, so the host log receives plain text without
             // structured properties.
-            var message = logEvent.RenderMessage(_formatProvider);
+            var message = logEvent.RenderMessage(_formatProvider ?? System.Globalization.CultureInfo.CurrentCulture);
             // Only Error events pass their exception to the host log. Every level other than Error
             // and Information, including Verbose, Debug and Fatal, is logged as Warn.
             if (logEvent.Level == LogEventLevel.Error && logEvent.Exception != null)
