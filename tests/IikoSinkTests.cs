@@ -31,7 +31,7 @@ public class IikoSinkTests
                 log.Write(level, exception, "{Level}", level);
         });
         Assert.Equal(new[] { "INFO info", "ERROR failed " + exception, "ERROR failed",
-            "WARN Warning", "WARN Debug", "WARN Verbose", "WARN Fatal" }, lines);
+            "WARN Warning", "WARN Debug", "WARN Verbose", "ERROR Fatal " + exception }, lines);
     }
 
     [Fact]
